@@ -25,12 +25,16 @@ public class Level_Controle_Script : MonoBehaviour {
 	Skybox org;
 	// Use this for initialization
 	void Start () {
-		// Only pages 1 to 4 are set here, so pages 5 to 9 start in whatever active state the scene
-		// gives them.
+		// Page 1 shows and pages 2 to 9 hide, whatever active state the scene gives them.
 		page1.gameObject.SetActive(true);
 		page2.gameObject.SetActive(false);
 		page3.gameObject.SetActive(false);
 		page4.gameObject.SetActive(false);
+		page5.gameObject.SetActive(false);
+		page6.gameObject.SetActive(false);
+		page7.gameObject.SetActive(false);
+		page8.gameObject.SetActive(false);
+		page9.gameObject.SetActive(false);
 		// The Skybox must sit on this same GameObject, since the level buttons assign its material
 		// without checking for null.
 		org = (Skybox)GetComponent<Skybox>();
