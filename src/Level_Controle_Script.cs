@@ -37,7 +37,7 @@ public class Level_Controle_Script : MonoBehaviour {
 		page9.gameObject.SetActive(false);
 		// The Skybox must sit on this same GameObject, since the level buttons assign its material
 		// without checking for null.
-		org = (Skybox)GetComponent<Skybox>();
+		org = GetComponent<Skybox>();
 		// Pausing with a time scale of 0 stops time-based movement while the menu is up; every
 		// level button sets it back to 1 to resume play.
 		Time.timeScale = 0;
