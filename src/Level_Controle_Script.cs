@@ -22,7 +22,7 @@ public class Level_Controle_Script : MonoBehaviour {
 	public Material skybox_9;
 	public int page = 1;
 	public bool locke = true;
-	Skybox org;
+	Skybox skybox;
 	// Use this for initialization
 	void Start () {
 		// Page 1 shows and pages 2 to 9 hide, whatever active state the scene gives them.
@@ -37,7 +37,7 @@ public class Level_Controle_Script : MonoBehaviour {
 		page9.gameObject.SetActive(false);
 		// The Skybox must sit on this same GameObject, since the level buttons assign its material
 		// without checking for null.
-		org = GetComponent<Skybox>();
+		skybox = GetComponent<Skybox>();
 		// Pausing with a time scale of 0 stops time-based movement while the menu is up; every
 		// level button sets it back to 1 to resume play.
 		Time.timeScale = 0;
@@ -55,55 +55,55 @@ public class Level_Controle_Script : MonoBehaviour {
 	/// button must hide the page that is currently showing, or that page stays visible.
 	/// </summary>
 	public void Level_1_Button(){
-		org.material = skybox_1;
+		skybox.material = skybox_1;
 		page1.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_2_Button(){
-		org.material = skybox_2;
+		skybox.material = skybox_2;
 		page2.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_3_Button(){
-		org.material = skybox_3;
+		skybox.material = skybox_3;
 		page3.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_4_Button(){
-		org.material = skybox_4;
+		skybox.material = skybox_4;
 		page4.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_5_Button(){
-		org.material = skybox_5;
+		skybox.material = skybox_5;
 		page5.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_6_Button(){
-		org.material = skybox_6;
+		skybox.material = skybox_6;
 		page6.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_7_Button(){
-		org.material = skybox_7;
+		skybox.material = skybox_7;
 		page7.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_8_Button(){
-		org.material = skybox_8;
+		skybox.material = skybox_8;
 		page8.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
 	}
 	public void Level_9_Button(){
-		org.material = skybox_9;
+		skybox.material = skybox_9;
 		page9.gameObject.SetActive(false);
 		Time.timeScale = 1;
 		GameObject.Find ("Interstitial").SendMessage("showad");
